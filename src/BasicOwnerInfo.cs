@@ -3,6 +3,14 @@ using UnityEngine;
 
 namespace Cloudburst.Cores.Components {
 	public partial struct BasicOwnerInfo {
+		public GameObject gameObject;
+		public CharacterBody characterBody;
+		public InputBankTest inputBank;
+		public CharacterMotor characterMotor;
+		public Rigidbody rigidbody;
+		public HealthComponent healthComponent;
+		public bool hasEffectiveAuthority;
+		public EntityStateMachine stateMachine;
 		/// <summary>
 		/// Constructor for a basic version of <see cref="OwnerInfo"/>
 		/// </summary>
