@@ -1,5 +1,4 @@
 // Stands in for Unity and the game (RoR2) that loads this code, with only what the code and its example call.
-using System.Linq;
 using UnityEngine;
 
 namespace UnityEngine {
