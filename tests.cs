@@ -14,5 +14,6 @@ public class BasicOwnerInfoTests {
 		Assert.Same(first, new BasicOwnerInfo(owner, "Weapon").stateMachine);
 		Assert.Null(new BasicOwnerInfo(owner, "Slide").stateMachine);
 		Assert.Null(new BasicOwnerInfo(null, "Weapon").characterBody);
+		Assert.Null(new BasicOwnerInfo(new(new CharacterBody()), "Weapon").stateMachine);
 	}
 }

@@ -29,7 +29,7 @@ namespace Cloudburst.Cores.Components {
 				hasEffectiveAuthority = Util.HasEffectiveAuthority(gameObject);
 				// The search only covers SetStateOnHurt's idle state machines; with no match,
 				// stateMachine stays null, and on duplicate custom names the first one wins.
-				var stateArray = characterBody.GetComponent<SetStateOnHurt>().idleStateMachine;
+				var stateArray = characterBody.GetComponent<SetStateOnHurt>()?.idleStateMachine ?? [];
 				for (int state = 0; state < stateArray.Length; state++) {
 					if (stateArray[state].customName == targetCustomName) {
 						stateMachine = stateArray[state];

@@ -1,4 +1,4 @@
-// Stands in for Unity and the game (RoR2) that loads this code, with only what the code and its example call.
+// Stands in for Unity and the game, with only what is called.
 using UnityEngine;
 
 namespace UnityEngine {
