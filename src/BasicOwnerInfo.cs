@@ -30,9 +30,9 @@ namespace Cloudburst.Cores.Components {
 				// The search only covers SetStateOnHurt's idle state machines; with no match,
 				// stateMachine stays null, and on duplicate custom names the first one wins.
 				var stateArray = characterBody.GetComponent<SetStateOnHurt>()?.idleStateMachine ?? [];
-				for (int state = 0; state < stateArray.Length; state++) {
-					if (stateArray[state].customName == targetCustomName) {
-						stateMachine = stateArray[state];
+				for (int i = 0; i < stateArray.Length; i++) {
+					if (stateArray[i].customName == targetCustomName) {
+						stateMachine = stateArray[i];
 						break;
 					}
 				}
